@@ -1,0 +1,152 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Threading;
+
+namespace VisualGraph._3._5 {
+    internal partial class OpinionMenu : UserControl {
+        private HelperToCallOpm hlp;
+        private int activeBtnTop;
+        private int activeBtnDwn;
+        private bool slided;
+        public bool modified;
+        public bool created;
+        public bool deleted;
+        public int param;
+        private string textsss;
+        private int levelDown = 1;
+
+        public OpinionMenu()
+        {
+            InitializeComponent();
+            hlp = new HelperToCallOpm(setNewPoint);
+        }
+
+        /// <summary>
+        /// The getter returns the copy kept by TextChanged, not sample_txb.Text, so both stay equal
+        /// only while that handler is wired.
+        /// </summary>
+        public string Text1 {
+            get { return textsss; }
+            set { sample_txb.Text = value; }
+        }
+
+        public void ActivateTextBox() 
+        {
+            sample_txb.Visible = true;
+            if (levelDown == 1)
+            {
+                levelDown = 2;
+            }
+        }
+
+        /// <summary>
+        /// The third top button widens the panel to 106 so it fits; calls beyond three are ignored.
+        /// </summary>
+        public void AddButtonTop(Image img, EventHandler method) 
+        {
+            activeBtnTop++;
+            switch (activeBtnTop)
+            {
+                case 1: setButton(sample_btn, img, method); break;
+                case 2: setButton(sample_btn2, img, method);break;
+                case 3: setButton(sample_btn3, img, method); Size = new Size(106,Size.Height); break;
+                default: return;
+            }
+            if (activeBtnTop > 3) {
+                activeBtnTop = 3;
+            }
+        }
+
+        /// <summary>
+        /// Any lower button forces level 3, the tallest slide, so the lower row becomes visible.
+        /// </summary>
+        public void AddButtonDwn(Image img, EventHandler method)
+        {
+            activeBtnDwn++;
+            levelDown = 3;
+            switch (activeBtnDwn)
+            {
+                case 1: setButton(down_bnt1, img, method); break;
+                case 2: setButton(down_bnt2, img, method); break;
+                case 3: setButton(down_bnt3, img, method); Size = new Size(106, Size.Height); break;
+                default: return;
+            }
+            if (activeBtnDwn > 3)
+            {
+                activeBtnDwn = 3;
+            }
+        }
+
+        private void setButton(Button _btn, Image img, EventHandler method) {
+            _btn.Visible = true;
+            _btn.BackgroundImage = img;
+            if (method != null)
+            {
+                _btn.Click += method;
+            }
+        }
+
+        /// <summary>
+        /// Meant to run off the UI thread: each resize is marshalled through Invoke, and Sleep
+        /// keeps the animation at about 5 ms per step.
+        /// </summary>
+        public void SlideDown()
+        {
+            if (slided)
+            {
+                return;
+            }
+            int newHeight;
+            if (levelDown == 2)
+            {
+                for (newHeight = 40; newHeight <= 70; newHeight++)
+                {
+                    this.Invoke(hlp, new Size(Size.Width,newHeight));
+                    Thread.Sleep(5);
+                }
+                slided = true;
+            }
+            if (levelDown == 3)
+            {
+                for (newHeight = 40; newHeight <= 100; newHeight+=2)
+                {
+                    this.Invoke(
+                      hlp,
+                      new Size(Size.Width,newHeight)
+                   );
+                    Thread.Sleep(5);
+                }
+                slided = true;
+            }
+        }
+
+        private void setNewPoint(Size newP)
+        {
+            this.Size = newP;
+        }
+
+        /// <summary>
+        /// Unlike SimpleAdditionMenu.clear, this leaves Click handlers attached, so methods added
+        /// through setButton stay wired when the buttons are reused.
+        /// </summary>
+        internal void clear()
+        {
+            activeBtnTop = 0;
+            activeBtnDwn = 0;
+            levelDown = 1;
+            slided = false;
+            Size = new Size(76, 40);
+            for (int i = 0; i < Controls.Count; i++)
+            {
+                Controls[i].Visible = false;
+            }
+            deleted = modified = created = false;
+        }
+
+        private void sample_txb_TextChanged(object sender, EventArgs e)
+        {
+            textsss = sample_txb.Text;
+        }
+    }
+}

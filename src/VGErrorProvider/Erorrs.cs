@@ -1,0 +1,16 @@
+namespace VisualGraph._3._5.VGErrorProvider
+{
+    /// <summary>
+    /// Тип ошибок в конечном автомате
+    /// </summary>
+    internal enum Erorrs
+    {
+        /// <summary>
+        /// Values run from 0 in declaration order; reordering changes them.
+        /// </summary>
+        GRAPH_NO,
+        VALUE_ERROR,
+        FILE_ERROR,
+        APP_ERROR
+    }
+}
