@@ -180,7 +180,7 @@ namespace VisualGraph._3._5
         private void All_MouseClick(object sender, MouseEventArgs e)
         {
             if (Blocked || e.Button != MouseButtons.Left) return;
-            if (currentTool == PnButtons.BTN_SELECT)
+            if (currentTool == PnButtons.BTN_CURSOR)
             {
                 // Offset of the click inside the vertex, kept so a later move places the vertex
                 // under the cursor at the same grab point.
@@ -387,7 +387,7 @@ namespace VisualGraph._3._5
                 }
                 if (e.Button == MouseButtons.Left)
                 {
-                    if (currentTool == PnButtons.BTN_SELECT)
+                    if (currentTool == PnButtons.BTN_CURSOR)
                     {
                         if (ActiveVv != null)
                         {
