@@ -44,13 +44,19 @@ namespace VisualGraph.Tests
             return graph;
         }
 
-        [Test]
-        public void UndirectedEdgeAnswersInBothOrders()
+        private static Graph OneEdge(bool directed)
         {
-            Graph graph = new Graph(false);
+            Graph graph = new Graph(directed);
             graph.AddVertex(0, 0);
             graph.AddVertex(5, 5);
             graph.AddEdge(0, 1, 5, 9);
+            return graph;
+        }
+
+        [Test]
+        public void UndirectedEdgeAnswersInBothOrders()
+        {
+            Graph graph = OneEdge(false);
 
             Assert.IsNotNull(graph.ExistEdge(1, 0));
             Assert.AreEqual(0, graph.getAllLinks(1)[0].x);
@@ -66,10 +72,7 @@ namespace VisualGraph.Tests
         [Test]
         public void DirectedEdgeAnswersFromItsBeginningOnly()
         {
-            Graph graph = new Graph(true);
-            graph.AddVertex(0, 0);
-            graph.AddVertex(5, 5);
-            graph.AddEdge(0, 1, 5, 9);
+            Graph graph = OneEdge(true);
 
             Assert.IsNull(graph.ExistEdge(1, 0));
             Assert.IsEmpty(graph.getAllLinks(1));
