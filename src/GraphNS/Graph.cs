@@ -306,6 +306,7 @@ namespace VisualGraph._3._5.GraphNS {
         /// edge that leaves it. Only the edges of the minimum spanning forest stay.
         /// </summary>
         public void AlgYarnik() {
+            // Only for its labels: every vertex starts in a tree of its own, every edge unkept.
             AllEdges(false);
             for (Vertex root = _FirstVertex; root != null; root = root.NextVertex) {
                 while (true) {
