@@ -537,10 +537,10 @@ namespace VisualGraph._3._5
             catch
             {
                 VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Erorrs.VALUE_ERROR);
-                weight = 0;
+                weight = 1;
             }
-            // Weights below 1, and text that fails to parse (set to 0 above), are reported and
-            // then forced to 1; "0" or "abc" both give weight 1.
+            // Text that fails to parse is reported above, weights below 1 here; each is reported
+            // once and forced to 1, so "0" or "abc" both give weight 1.
             if (weight < 1)
             {
                 VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Erorrs.VALUE_ERROR);

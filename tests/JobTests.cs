@@ -149,7 +149,7 @@ namespace VisualGraph.Tests
             Assert.AreEqual(4, graph.ExistEdge(1, 0).Weight);
 
             int reported = Answered(() => AddEdge(vertices[0], vertices[2], "abc"));
-            Assert.Greater(reported, 0);
+            Assert.AreEqual(1, reported);
             Assert.AreEqual(1, graph.ExistEdge(0, 2).Weight);
         }
 
