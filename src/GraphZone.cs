@@ -110,7 +110,9 @@ namespace VisualGraph._3._5
             if (!graphEngine.getType() && Line == ActiveL && currentTool != PnButtons.BTN_LINE)
             {
                 Point cursor = this.PointToClient(new Point(Cursor.Position.X, Cursor.Position.Y));
-                e.Graphics.DrawString(Line.Weight.ToString(), new Font("Arial", 12f), new SolidBrush(Color.OrangeRed), cursor.X + 5, cursor.Y + 5);
+                using (Font font = new Font("Arial", 12f))
+                using (SolidBrush brush = new SolidBrush(Color.OrangeRed))
+                    e.Graphics.DrawString(Line.Weight.ToString(), font, brush, cursor.X + 5, cursor.Y + 5);
             }
             pen.Dispose();
         }
@@ -424,14 +426,12 @@ namespace VisualGraph._3._5
                     }
                     if (currentTool == PnButtons.BTN_VERTEX)
                     {
-                        Point cursor = Cursor.Position;
-                        Point target = new Point(cursor.X - x, Cursor.Position.Y - y);
-                        createNewVertex(this.PointToClient(target));
                         if (simpleAdditionMenu1.Visible)
                         {
                             simpleAdditionMenu1.Visible = false;
                             return;
                         }
+                        createNewVertex(this.PointToClient(Cursor.Position));
                     }
                 }
             }

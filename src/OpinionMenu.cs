@@ -84,6 +84,7 @@ namespace VisualGraph._3._5 {
             if (method != null)
             {
                 _btn.Click += method;
+                _btn.Tag = method;
             }
         }
 
@@ -127,8 +128,8 @@ namespace VisualGraph._3._5 {
         }
 
         /// <summary>
-        /// Unlike SimpleAdditionMenu.clear, this leaves Click handlers attached, so methods added
-        /// through setButton stay wired when the buttons are reused.
+        /// Like SimpleAdditionMenu.clear, this detaches the Click handler that setButton kept in
+        /// each button's Tag, so a reused button runs only the method it is given next.
         /// </summary>
         internal void clear()
         {
@@ -140,6 +141,8 @@ namespace VisualGraph._3._5 {
             for (int i = 0; i < Controls.Count; i++)
             {
                 Controls[i].Visible = false;
+                Controls[i].Click -= Controls[i].Tag as EventHandler;
+                Controls[i].Tag = null;
             }
             deleted = modified = created = false;
         }

@@ -63,7 +63,7 @@ namespace VisualGraph._3._5
                 if(startUp == null)
                 {
                     Thread.Sleep(100);
-                    Location = myStandartPosition;
+                    Invoke(helpFnc2, myStandartPosition);
                 }
             }
         }
@@ -144,7 +144,7 @@ namespace VisualGraph._3._5
             // Slides back one pixel at a time from the last reached Y down to the rest Y.
             for (int i = myNewPosition.Y; i <= myStandartPosition.Y; ++i)
             {
-                Invoke(helpFnc2, new Point(myNewPosition.X, i));
+                Invoke(helpFnc2, new Point(myStandartPosition.X, i));
                 Thread.Sleep(5);
             }
         }

@@ -16,12 +16,14 @@ namespace VisualGraph._3._5
         private int activeBtnTop;
         private bool slided;
         private Thread slide;
+        private HelperToCallOpm setSize;
         private Size startSize = new Size(13, 40);
         private int levelDown = 1;
 
         public SimpleAdditionMenu()
         {
             InitializeComponent();
+            setSize = size => Size = size;
         }
 
         /// <summary>
@@ -40,8 +42,6 @@ namespace VisualGraph._3._5
             slided = false;
             isCreated = false;
             this.Size = startSize;
-            // ok_btn is included in this loop, which removes only the four event handlers and not
-            // ok_btn_Click, so each AddButtonOk call adds another ok_btn_Click subscription.
             for (int i = 0; i < Controls.Count; i++)
             {
                 Controls[i].Visible = false;
@@ -49,6 +49,7 @@ namespace VisualGraph._3._5
                 Controls[i].Click -= new System.EventHandler(eventModify);
                 Controls[i].Click -= new System.EventHandler(eventDeleteLine);
                 Controls[i].Click -= new System.EventHandler(eventDeleteVertex);
+                Controls[i].Click -= new System.EventHandler(ok_btn_Click);
             }
         }
 
@@ -75,9 +76,9 @@ namespace VisualGraph._3._5
         }
 
         /// <summary>
-        /// Runs on the thread started by eventCreate or eventModify and sets Size directly from
-        /// that thread. Level 2 grows the height from 40 to 70 in 1-pixel steps, about 31 steps of
-        /// 5 ms; level 3 grows it to 100 in 2-pixel steps. At level 1 nothing changes and slided
+        /// Runs on the thread started by eventCreate or eventModify and sets Size on the UI thread
+        /// through Invoke. Level 2 grows the height from 40 to 70 in 1-pixel steps, about 31 steps
+        /// of 5 ms; level 3 grows it to 100 in 2-pixel steps. At level 1 nothing changes and slided
         /// stays false.
         /// </summary>
         public void SlideDown()
@@ -91,7 +92,7 @@ namespace VisualGraph._3._5
             {
                 for (i = 40; i <= 70; i++)
                 {
-                    this.Size = new Size(this.Size.Width, i);
+                    this.Invoke(setSize, new Size(this.Size.Width, i));
                     Thread.Sleep(5);
                 }
                 slided = true;
@@ -100,7 +101,7 @@ namespace VisualGraph._3._5
             {
                 for (i = 40; i <= 100; i += 2)
                 {
-                    this.Size = new Size(this.Size.Width, i);
+                    this.Invoke(setSize, new Size(this.Size.Width, i));
                     Thread.Sleep(5);
                 }
                 slided = true;
@@ -118,6 +119,7 @@ namespace VisualGraph._3._5
         /// </summary>
         public void eventCreate(Object sender, EventArgs e)
         {
+            deleteThread();
             slide = new Thread(new ThreadStart(SlideDown));
             isCreated = true;
             slide.Start();
@@ -130,6 +132,7 @@ namespace VisualGraph._3._5
 
         public void eventModify(Object sender, EventArgs e)
         {
+            deleteThread();
             slide = new Thread(new ThreadStart(SlideDown));
             isCreated = false;
             slide.Start();

@@ -48,7 +48,9 @@ namespace VisualGraph._3._5
         private void VertexImg_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
             // ID is zero-based, so the label shows ID+1; vertex 0 is drawn as "1".
-            e.Graphics.DrawString((ID+1).ToString(), new Font("Arial", 12), new SolidBrush(Color.Black), 5, 5);
+            using (Font font = new Font("Arial", 12))
+            using (SolidBrush brush = new SolidBrush(Color.Black))
+                e.Graphics.DrawString((ID+1).ToString(), font, brush, 5, 5);
         }
 
         public void changeImg(int i)

@@ -25,6 +25,8 @@ namespace VisualGraph.Tests
         [SetUp]
         public void ShowMainForm()
         {
+            // As .NET does under a debugger: a control touched off the thread that made it throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             form = new MainForm();
             form.Show();
             zone = form.Controls.OfType<GraphZone>().Single();
@@ -151,6 +153,14 @@ namespace VisualGraph.Tests
             int reported = Answered(() => AddEdge(vertices[0], vertices[2], "abc"));
             Assert.AreEqual(1, reported);
             Assert.AreEqual(1, graph.ExistEdge(0, 2).Weight);
+
+            Click(vertices[1]);
+            Click(vertices[2]);
+            Click(Find("sample_btn"));
+            Assert.IsTrue(Pump(() => Find("simpleAdditionMenu").Height == 100));
+            Find("sample_txb").Text = "5";
+            Click(Find("ok_btn"));
+            Assert.AreEqual(5, graph.ExistEdge(1, 2).Weight);
         }
 
         [Test]
@@ -298,6 +308,11 @@ namespace VisualGraph.Tests
             Assert.IsTrue(Pump(() => label.Visible && button.Top == rest - 5));
             Raise(button, "OnMouseLeave", EventArgs.Empty);
             Assert.IsTrue(Pump(() => !label.Visible && button.Top == rest));
+
+            // Every ten seconds a button away from its rest position is put back there.
+            button.Top = rest + 30;
+            Thread.Sleep(10200);
+            Assert.IsTrue(Pump(() => button.Top == rest));
         }
 
         [Test]
