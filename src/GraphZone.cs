@@ -536,14 +536,14 @@ namespace VisualGraph._3._5
             }
             catch
             {
-                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Erorrs.VALUE_ERROR);
+                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Errors.VALUE_ERROR);
                 weight = 1;
             }
             // Text that fails to parse is reported above, weights below 1 here; each is reported
             // once and forced to 1, so "0" or "abc" both give weight 1.
             if (weight < 1)
             {
-                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Erorrs.VALUE_ERROR);
+                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Errors.VALUE_ERROR);
                 weight = 1;
             }
             graphEngine.AddEdge(ActiveVv.ID, ActiveVv2.ID, weight, clp.getNextColor());
@@ -561,12 +561,12 @@ namespace VisualGraph._3._5
             }
             catch
             {
-                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Erorrs.VALUE_ERROR);
+                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Errors.VALUE_ERROR);
                 weight = 1;
             }
             if (weight < 1)
             {
-                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Erorrs.VALUE_ERROR);
+                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Errors.VALUE_ERROR);
                 weight = 1;
             }
             // Same weight rule as CreateLine: anything unparsable or below 1 becomes 1.

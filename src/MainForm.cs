@@ -34,7 +34,7 @@ namespace VisualGraph._3._5
             }
             catch
             {
-                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Erorrs.APP_ERROR);
+                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Errors.APP_ERROR);
                 Environment.Exit(1);
             }
             mainMenu.registerMethod(openGraph, 0);
@@ -49,7 +49,7 @@ namespace VisualGraph._3._5
             if (dialog.ShowDialog() == DialogResult.OK)
                 openGraph(dialog.FileName);
             else
-                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Erorrs.FILE_ERROR);
+                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Errors.FILE_ERROR);
         }
 
         internal void openGraph(string path)
@@ -60,7 +60,7 @@ namespace VisualGraph._3._5
             }
             catch
             {
-                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Erorrs.FILE_ERROR);
+                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Errors.FILE_ERROR);
                 return;
             }
             graphZone.Clear();
@@ -71,7 +71,7 @@ namespace VisualGraph._3._5
         {
             if (graph.GetNumVertex() == 0)
             {
-                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Erorrs.GRAPH_NO);
+                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Errors.GRAPH_NO);
                 return;
             }
             SaveFileDialog dialog = new SaveFileDialog();
@@ -79,7 +79,7 @@ namespace VisualGraph._3._5
             if (dialog.ShowDialog() == DialogResult.OK)
                 graph.SaveGraph(dialog.FileName);
             else
-                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Erorrs.FILE_ERROR);
+                VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Errors.FILE_ERROR);
         }
 
         private void newGraph(object sender, EventArgs e)

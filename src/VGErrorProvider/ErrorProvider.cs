@@ -4,28 +4,28 @@ namespace VisualGraph._3._5.VGErrorProvider
 {
     static class ErrorProvider
     {
-        public static void showEr(Erorrs erCode)
+        public static void showEr(Errors erCode)
         {
             // Kept for any code without a case below, so every value still shows a dialog.
-            string maessage = "Неизвестная ошибка";
+            string message = "Неизвестная ошибка";
             switch (erCode)
             {
-                case Erorrs.GRAPH_NO:
-                    maessage = "Граф не создан";
+                case Errors.GRAPH_NO:
+                    message = "Граф не создан";
                     break;
-                case Erorrs.VALUE_ERROR:
-                    maessage = "Неверное значение. Новое значение будет 1";
+                case Errors.VALUE_ERROR:
+                    message = "Неверное значение. Новое значение будет 1";
                     break;
-                case Erorrs.FILE_ERROR:
-                    maessage = "Файл не выбран или повреждён";
+                case Errors.FILE_ERROR:
+                    message = "Файл не выбран или повреждён";
                     break;
-                case Erorrs.APP_ERROR:
-                    maessage = "Ошибка при инициализации графа, приложение будет закрыто";
+                case Errors.APP_ERROR:
+                    message = "Ошибка при инициализации графа, приложение будет закрыто";
                     break;
             }
             // Only shows the message; the caller decides what follows, including closing the app
             // on APP_ERROR.
-            MessageBox.Show(maessage, "Внимание!");
+            MessageBox.Show(message, "Внимание!");
         }
     }
 }

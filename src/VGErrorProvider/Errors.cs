@@ -3,7 +3,7 @@ namespace VisualGraph._3._5.VGErrorProvider
     /// <summary>
     /// Тип ошибок в конечном автомате
     /// </summary>
-    internal enum Erorrs
+    internal enum Errors
     {
         /// <summary>
         /// Values run from 0 in declaration order; reordering changes them.
