@@ -69,8 +69,8 @@ namespace VisualGraph._3._5
             pnb_alg2.myStImg = Properties.Resources.B_algorythm_00;//кнопка решения алгоритм Рихарда Беллмана(отличается от канонического!)
             pnb_alg2.myClcImg = Properties.Resources.B_algorythm_01;
 
-            // The order here defines the indices used by SetImages, ResetImages and the hardcoded
-            // 3 and 4, and it must also match the label list passed to RegistredButtons.
+            // The order here defines the indices used by SetImages, and it must also match the label
+            // list passed to RegistredButtons.
             buttons.Add(pnb_Cursor);
             buttons.Add(pnb_Vertex);
             buttons.Add(pnb_Line);
@@ -149,9 +149,8 @@ namespace VisualGraph._3._5
         {
             for (int i = 0; i < buttons.Count; i++)
             {
-                // Indices 3 and 4 are the matrix toggles; they keep their pressed image while the
-                // tool changes.
-                if (!(i == 3 | i == 4))
+                // The matrix toggles keep their pressed image while the tool changes.
+                if (!(buttons[i] == pnb_matrSM | buttons[i] == pnb_matrINIT))
                     buttons[i].Image = buttons[i].myStImg;
             }
         }
@@ -195,13 +194,13 @@ namespace VisualGraph._3._5
                 // three stay in step.
                 if (matrix_sm_showed)
                 {
-                    buttons[3].Image = buttons[3].myStImg;
+                    pnb_matrSM.Image = pnb_matrSM.myStImg;
                     matrix_sm_showed = false;
                     view.closeMatrixSM();
                 }
                 else
                 {
-                    buttons[3].Image = buttons[3].myClcImg;
+                    pnb_matrSM.Image = pnb_matrSM.myClcImg;
                     matrix_sm_showed = true;
                     view.showMatrixSM();
                 }
@@ -215,14 +214,14 @@ namespace VisualGraph._3._5
             {
                 if (matrix_init_showed)
                 {
-                    buttons[4].Image = buttons[4].myStImg;
+                    pnb_matrINIT.Image = pnb_matrINIT.myStImg;
                     matrix_init_showed = false;
                     view.closeMatrixIN();
 
                 }
                 else
                 {
-                    buttons[4].Image = buttons[4].myClcImg;
+                    pnb_matrINIT.Image = pnb_matrINIT.myClcImg;
                     matrix_init_showed = true;
                     view.showMatrixINIT();
                 }
