@@ -19,7 +19,7 @@ namespace VisualGraph._3._5
         public PnButtons currentTool;
         public List<Vertex> Vertexes;
         private bool Blocked;
-        private bool Broken;
+        private bool AlgorithmShown;
         private InfoWindow infoVertexes;
         private LinesInfoWindow infoLines;
         private GraphInfoWindow infoGraph;
@@ -28,12 +28,12 @@ namespace VisualGraph._3._5
         private MatrixShower initMatrixWindow;
         private GraphNS.Graph graphEngine;
         private List<int> poolIds;
-        public Vertex ActiveVv;
-        public Vertex ActiveVv2;
-        public GraphNS.Edge ActiveL;
-        private GraphNS.Graph tempHelperG;
-        private int x;
-        private int y;
+        public Vertex ActiveVertex;
+        public Vertex ActiveVertex2;
+        public GraphNS.Edge ActiveLine;
+        private GraphNS.Graph originalGraph;
+        private int grabX;
+        private int grabY;
 
         [DllImport("gdi32.dll", EntryPoint = "GetPixel")]
         private static extern uint GetPixel(IntPtr hdc, int nXPos, int nYPos);
@@ -53,12 +53,12 @@ namespace VisualGraph._3._5
         /// Edge colours come from this pool and double as a hit-test key: a clicked pixel's colour
         /// is looked up to find the edge, so each edge needs its own colour.
         /// </summary>
-        public ColorPooler clp = new ColorPooler(180, 154, 10);
+        public ColorPooler colorPool = new ColorPooler(180, 154, 10);
 
         public GraphZone()
         {
             InitializeComponent();
-            tempHelperG = new GraphNS.Graph(false);
+            originalGraph = new GraphNS.Graph(false);
             Vertexes = new List<Vertex>();
             poolIds = new List<int>();
             smMatrixWindow = new MatrixShower();
@@ -76,9 +76,9 @@ namespace VisualGraph._3._5
         {
             GraphNS.Vertex vertex;
             GraphNS.Edge edge;
-            if (Broken)
+            if (AlgorithmShown)
             {
-                for (vertex = tempHelperG._FirstVertex; vertex != null; vertex = vertex.NextVertex)
+                for (vertex = originalGraph._FirstVertex; vertex != null; vertex = vertex.NextVertex)
                 {
                     for (edge = vertex.FirstEdge; edge != null; edge = edge.NextEdge)
                         drawLine(e, vertex, edge, false, true);
@@ -87,16 +87,16 @@ namespace VisualGraph._3._5
             for (vertex = graphEngine._FirstVertex; vertex != null; vertex = vertex.NextVertex)
             {
                 for (edge = vertex.FirstEdge; edge != null; edge = edge.NextEdge)
-                    drawLine(e, vertex, edge, Broken, false);
+                    drawLine(e, vertex, edge, AlgorithmShown, false);
             }
         }
 
-        private void drawLine(PaintEventArgs e, GraphNS.Vertex Vertex, GraphNS.Edge Line, bool algrtm, bool grey)
+        private void drawLine(PaintEventArgs e, GraphNS.Vertex Vertex, GraphNS.Edge Line, bool algorithmResult, bool grey)
         {
             Pen pen;
-            if (Line == ActiveL)
+            if (Line == ActiveLine)
                 pen = new Pen(Color.Green, 6f);
-            else if (algrtm)
+            else if (algorithmResult)
                 pen = new Pen(Color.GreenYellow, 10f);
             else if (grey)
                 pen = new Pen(Color.Gray, 3f);
@@ -107,9 +107,9 @@ namespace VisualGraph._3._5
             e.Graphics.DrawLine(pen, Vertex.X + 15, Vertex.Y + 15, Line.IncidentVertex.X + 15, Line.IncidentVertex.Y + 15);
             // The weight label follows the cursor only for the selected edge, and only when
             // getType() is false and the line tool isn't active.
-            if (!graphEngine.getType() && Line == ActiveL && currentTool != PnButtons.BTN_LINE)
+            if (!graphEngine.getType() && Line == ActiveLine && currentTool != PnButtons.BTN_LINE)
             {
-                Point cursor = this.PointToClient(new Point(Cursor.Position.X, Cursor.Position.Y));
+                Point cursor = this.PointToClient(Cursor.Position);
                 using (Font font = new Font("Arial", 12f))
                 using (SolidBrush brush = new SolidBrush(Color.OrangeRed))
                     e.Graphics.DrawString(Line.Weight.ToString(), font, brush, cursor.X + 5, cursor.Y + 5);
@@ -131,7 +131,7 @@ namespace VisualGraph._3._5
         public void loadGraph()
         {
             if (graphEngine == null) return;
-            clp = new ColorPooler(180, 154, 10);
+            colorPool = new ColorPooler(180, 154, 10);
             createVertexes();
             reDraw();
             reloadMatrix();
@@ -139,7 +139,7 @@ namespace VisualGraph._3._5
             // one), so new edges don't reuse a loaded edge's colour and become ambiguous when
             // clicked.
             for (int i = 0; i < graphEngine.GetNumEdge() + 1; i++)
-                clp.getNextColor();
+                colorPool.getNextColor();
         }
 
         public void reDraw()
@@ -186,8 +186,8 @@ namespace VisualGraph._3._5
             {
                 // Offset of the click inside the vertex, kept so a later move places the vertex
                 // under the cursor at the same grab point.
-                x = e.X;
-                y = e.Y;
+                grabX = e.X;
+                grabY = e.Y;
                 resetActiveV((Vertex)sender, 1);
                 resetActiveL(null);
                 initInfo();
@@ -201,7 +201,7 @@ namespace VisualGraph._3._5
             if (currentTool == PnButtons.BTN_LINE)
             {
                 // A third click after a pair is chosen starts a new pair from the clicked vertex.
-                if (ActiveVv != null && ActiveVv2 != null)
+                if (ActiveVertex != null && ActiveVertex2 != null)
                 {
                     resetAll();
                     resetActiveV((Vertex)sender, 2);
@@ -210,10 +210,10 @@ namespace VisualGraph._3._5
                 }
                 // Second click on a different vertex: open the create menu if no edge links the
                 // pair, otherwise select that edge and offer modify or delete.
-                if (ActiveVv != null && ActiveVv != (Vertex)sender)
+                if (ActiveVertex != null && ActiveVertex != (Vertex)sender)
                 {
                     resetActiveV2((Vertex)sender, 2);
-                    GraphNS.Edge edge = graphEngine.ExistEdge(ActiveVv.ID, ActiveVv2.ID);
+                    GraphNS.Edge edge = graphEngine.ExistEdge(ActiveVertex.ID, ActiveVertex2.ID);
                     if (edge == null)
                     {
                         createSMPMenuCreateLine();
@@ -235,7 +235,7 @@ namespace VisualGraph._3._5
             simpleAdditionMenu1.clear();
             // The menu sits at a fixed offset from the second vertex; the +310 horizontal shift
             // suggests the menu lives in a parent whose origin differs from this control's.
-            simpleAdditionMenu1.Location = new Point(ActiveVv2.Location.X + 310, ActiveVv2.Location.Y + 45);
+            simpleAdditionMenu1.Location = new Point(ActiveVertex2.Location.X + 310, ActiveVertex2.Location.Y + 45);
             simpleAdditionMenu1.addButton(Properties.Resources.op_create, 0);
             // Default weight for a new edge is 1, matching the lowest weight CreateLine accepts.
             simpleAdditionMenu1.ActivateTextBox("1");
@@ -246,10 +246,10 @@ namespace VisualGraph._3._5
         private void createSMPMenuDeleteAndModifyLine()
         {
             simpleAdditionMenu1.clear();
-            simpleAdditionMenu1.Location = new Point(ActiveVv2.Location.X + 310, ActiveVv2.Location.Y + 45);
+            simpleAdditionMenu1.Location = new Point(ActiveVertex2.Location.X + 310, ActiveVertex2.Location.Y + 45);
             simpleAdditionMenu1.addButton(Properties.Resources.op_modify, 1);
             simpleAdditionMenu1.addButton(Properties.Resources.op_delete, 2);
-            simpleAdditionMenu1.ActivateTextBox(ActiveL.Weight.ToString());
+            simpleAdditionMenu1.ActivateTextBox(ActiveLine.Weight.ToString());
             simpleAdditionMenu1.AddButtonOk();
             simpleAdditionMenu1.Visible = true;
         }
@@ -257,7 +257,7 @@ namespace VisualGraph._3._5
         private void createSMPMenuDeleteVertex()
         {
             simpleAdditionMenu1.clear();
-            simpleAdditionMenu1.Location = new Point(ActiveVv.Location.X + 310, ActiveVv.Location.Y + 45);
+            simpleAdditionMenu1.Location = new Point(ActiveVertex.Location.X + 310, ActiveVertex.Location.Y + 45);
             simpleAdditionMenu1.addButton(Properties.Resources.op_delete, 3);
             simpleAdditionMenu1.Visible = true;
         }
@@ -276,24 +276,24 @@ namespace VisualGraph._3._5
             GraphNS.Edge backEdge;
             int begin = -1;
             int end = -1;
-            if (ActiveVv != null)
+            if (ActiveVertex != null)
             {
-                begin = ActiveVv.ID;
-                end = ActiveVv2.ID;
+                begin = ActiveVertex.ID;
+                end = ActiveVertex2.ID;
                 backEdge = graphEngine.ExistEdge(end, begin);
             }
             else
             {
                 // Edge picked by colour with no vertex pair selected: its ends come from the
                 // engine instead.
-                begin = graphEngine.GetPtrBeginVertex(ActiveL).Id;
-                end = ActiveL.IncidentVertex.Id;
+                begin = graphEngine.GetPtrBeginVertex(ActiveLine).Id;
+                end = ActiveLine.IncidentVertex.Id;
                 if (begin != -1 || end != -1)
                     backEdge = graphEngine.ExistEdge(end, begin);
                 else
                     backEdge = null;
             }
-            infoLines.addLink(begin, end, ActiveL.Weight, true);
+            infoLines.addLink(begin, end, ActiveLine.Weight, true);
             if (backEdge != null)
                 infoLines.addLink(begin, end, backEdge.Weight, false);
         }
@@ -306,42 +306,42 @@ namespace VisualGraph._3._5
         {
             if (newA == null)
             {
-                if (ActiveVv == null) return;
-                ActiveVv.changeImg(0);
-                ActiveVv = null;
+                if (ActiveVertex == null) return;
+                ActiveVertex.changeImg(0);
+                ActiveVertex = null;
                 return;
             }
-            if (ActiveVv == null)
+            if (ActiveVertex == null)
             {
-                ActiveVv = newA;
-                ActiveVv.changeImg(type);
+                ActiveVertex = newA;
+                ActiveVertex.changeImg(type);
                 return;
             }
-            if (ActiveVv == newA) return;
-            ActiveVv.changeImg(0);
-            ActiveVv = newA;
-            ActiveVv.changeImg(type);
+            if (ActiveVertex == newA) return;
+            ActiveVertex.changeImg(0);
+            ActiveVertex = newA;
+            ActiveVertex.changeImg(type);
         }
 
         private void resetActiveV2(Vertex newA, int type)
         {
             if (newA == null)
             {
-                if (ActiveVv2 == null) return;
-                ActiveVv2.changeImg(0);
-                ActiveVv2 = null;
+                if (ActiveVertex2 == null) return;
+                ActiveVertex2.changeImg(0);
+                ActiveVertex2 = null;
                 return;
             }
-            if (ActiveVv2 == null)
+            if (ActiveVertex2 == null)
             {
-                ActiveVv2 = newA;
-                ActiveVv2.changeImg(type);
+                ActiveVertex2 = newA;
+                ActiveVertex2.changeImg(type);
                 return;
             }
-            if (ActiveVv2 == newA) return;
-            ActiveVv2.changeImg(0);
-            ActiveVv2 = newA;
-            ActiveVv2.changeImg(type);
+            if (ActiveVertex2 == newA) return;
+            ActiveVertex2.changeImg(0);
+            ActiveVertex2 = newA;
+            ActiveVertex2.changeImg(type);
         }
 
         /// <summary>
@@ -351,17 +351,17 @@ namespace VisualGraph._3._5
         {
             if (newL == null)
             {
-                if (ActiveL == null) return;
-                ActiveL = null;
+                if (ActiveLine == null) return;
+                ActiveLine = null;
             }
-            else if (ActiveL == null)
+            else if (ActiveLine == null)
             {
-                ActiveL = newL;
+                ActiveLine = newL;
             }
             else
             {
-                if (ActiveL == newL) return;
-                ActiveL = newL;
+                if (ActiveLine == newL) return;
+                ActiveLine = newL;
             }
             reDraw();
         }
@@ -391,26 +391,25 @@ namespace VisualGraph._3._5
                 {
                     if (currentTool == PnButtons.BTN_CURSOR)
                     {
-                        if (ActiveVv != null)
+                        if (ActiveVertex != null)
                         {
-                            Point cursor = Cursor.Position;
                             // The grab offset saved at selection time is subtracted so the vertex
                             // doesn't jump to put its corner under the cursor.
-                            Point target = new Point(cursor.X - x, Cursor.Position.Y - y);
-                            ActiveVv.Location = this.PointToClient(target);
-                            GraphNS.Vertex vertex = graphEngine.getVertexXYbyID(ActiveVv.ID);
+                            Point target = new Point(Cursor.Position.X - grabX, Cursor.Position.Y - grabY);
+                            ActiveVertex.Location = this.PointToClient(target);
+                            GraphNS.Vertex vertex = graphEngine.getVertexXYbyID(ActiveVertex.ID);
                             if (vertex != null)
                             {
                                 // Engine coordinates are updated too, since edges are drawn from
                                 // the engine, not from the controls.
-                                vertex.X = ActiveVv.Location.X;
-                                vertex.Y = ActiveVv.Location.Y;
+                                vertex.X = ActiveVertex.Location.X;
+                                vertex.Y = ActiveVertex.Location.Y;
                             }
                             reDraw();
                         }
                         else
                         {
-                            Point clientPoint = this.PointToClient(new Point(Cursor.Position.X, Cursor.Position.Y));
+                            Point clientPoint = this.PointToClient(Cursor.Position);
                             // Edge picking by colour: the screen pixel under the cursor is matched
                             // against edge colours, so a click on the background or a vertex finds
                             // no edge.
@@ -435,7 +434,7 @@ namespace VisualGraph._3._5
                     }
                 }
             }
-            else if (Broken)
+            else if (AlgorithmShown)
             {
                 returnGraph();
             }
@@ -460,9 +459,9 @@ namespace VisualGraph._3._5
             if (infoLines.Visible)
                 infoLines.Visible = false;
             infoVertexes.clear();
-            infoVertexes.setVertex(ActiveVv.ID);
+            infoVertexes.setVertex(ActiveVertex.ID);
             infoVertexes.Visible = true;
-            List<Pair> links = graphEngine.getAllLinks(ActiveVv.ID);
+            List<Pair> links = graphEngine.getAllLinks(ActiveVertex.ID);
             if (links.Count != 0)
             {
                 for (int i = 0; i < links.Count; i++)
@@ -476,7 +475,7 @@ namespace VisualGraph._3._5
             resetAll();
             // Switching tools always leaves algorithm view first, so the info and algorithm
             // branches below work on the original graph.
-            if (Broken)
+            if (AlgorithmShown)
                 returnGraph();
             if (currentTool == PnButtons.BTN_INFO)
             {
@@ -495,40 +494,40 @@ namespace VisualGraph._3._5
         /// </summary>
         private void returnGraph()
         {
-            tempHelperG.Clear();
+            originalGraph.Clear();
             graphEngine.LoadGraph("_00.vg_temp");
             Clear();
             loadGraph();
             resetAll();
-            Broken = false;
+            AlgorithmShown = false;
             Blocked = false;
         }
 
         public void deleteVertex()
         {
-            if (ActiveVv == null) return;
-            graphEngine.DelVertex(ActiveVv.ID);
+            if (ActiveVertex == null) return;
+            graphEngine.DelVertex(ActiveVertex.ID);
             // The control is taken off the list before disposing, so Clear never disposes it a
             // second time.
-            Vertexes.Remove(ActiveVv);
-            ActiveVv.Dispose();
+            Vertexes.Remove(ActiveVertex);
+            ActiveVertex.Dispose();
             resetAll();
             reloadMatrix();
         }
 
         public void deleteLine()
         {
-            if (ActiveL == null) return;
+            if (ActiveLine == null) return;
             // Deletes by the selected vertex pair rather than the edge object, so both vertices
             // must still be selected.
-            graphEngine.DelEdge(ActiveVv.ID, ActiveVv2.ID);
+            graphEngine.DelEdge(ActiveVertex.ID, ActiveVertex2.ID);
             resetAll();
             reloadMatrix();
         }
 
         public void CreateLine(string p)
         {
-            if (ActiveVv == null || ActiveVv2 == null) return;
+            if (ActiveVertex == null || ActiveVertex2 == null) return;
             int weight = 0;
             try
             {
@@ -546,14 +545,14 @@ namespace VisualGraph._3._5
                 VGErrorProvider.ErrorProvider.showEr(VGErrorProvider.Errors.VALUE_ERROR);
                 weight = 1;
             }
-            graphEngine.AddEdge(ActiveVv.ID, ActiveVv2.ID, weight, clp.getNextColor());
+            graphEngine.AddEdge(ActiveVertex.ID, ActiveVertex2.ID, weight, colorPool.getNextColor());
             resetAll();
             reloadMatrix();
         }
 
         public void ModifyLine(string p)
         {
-            if (ActiveVv == null || ActiveVv2 == null) return;
+            if (ActiveVertex == null || ActiveVertex2 == null) return;
             int weight = 1;
             try
             {
@@ -570,7 +569,7 @@ namespace VisualGraph._3._5
                 weight = 1;
             }
             // Same weight rule as CreateLine: anything unparsable or below 1 becomes 1.
-            graphEngine.ChangeWeight(ActiveVv.ID, ActiveVv2.ID, weight);
+            graphEngine.ChangeWeight(ActiveVertex.ID, ActiveVertex2.ID, weight);
             resetAll();
             reloadMatrix();
         }
@@ -582,7 +581,7 @@ namespace VisualGraph._3._5
                 vertex.Dispose();
             Vertexes.Clear();
             // A fresh colour pool; loadGraph then advances it past the loaded edges.
-            clp = new ColorPooler(180, 154, 10);
+            colorPool = new ColorPooler(180, 154, 10);
             reloadMatrix();
         }
 
@@ -628,14 +627,14 @@ namespace VisualGraph._3._5
         public void showAlgorythmA()
         {
             // The current graph is saved to a temporary file before the algorithm changes the
-            // engine in place; tempHelperG loads it for grey drawing and returnGraph reloads it.
+            // engine in place; originalGraph loads it for grey drawing and returnGraph reloads it.
             graphEngine.SaveGraph("_00.vg_temp");
-            tempHelperG.LoadGraph("_00.vg_temp");
+            originalGraph.LoadGraph("_00.vg_temp");
             graphEngine.AlgYarnik();
             // Blocking editing keeps the algorithm result from being edited and saved over the
             // original.
             Blocked = true;
-            Broken = true;
+            AlgorithmShown = true;
             infoGraph.setData(graphEngine.getType(), graphEngine.GetNumVertex(), graphEngine.GetNumEdge(), graphEngine.GetWeightGraph(), graphEngine.Connected());
             infoGraph.Visible = true;
             reloadMatrix();
@@ -644,10 +643,10 @@ namespace VisualGraph._3._5
         public void showAlgorythmB()
         {
             graphEngine.SaveGraph("_00.vg_temp");
-            tempHelperG.LoadGraph("_00.vg_temp");
+            originalGraph.LoadGraph("_00.vg_temp");
             graphEngine.AlgKraskal();
             Blocked = true;
-            Broken = true;
+            AlgorithmShown = true;
             infoGraph.setData(graphEngine.getType(), graphEngine.GetNumVertex(), graphEngine.GetNumEdge(), graphEngine.GetWeightGraph(), graphEngine.Connected());
             infoGraph.Visible = true;
             reloadMatrix();

@@ -171,7 +171,7 @@ namespace VisualGraph.Tests
 
             Click(vertices[1]);
             Click(vertices[0]);
-            Assert.AreSame(graph.ExistEdge(1, 0), zone.ActiveL);
+            Assert.AreSame(graph.ExistEdge(1, 0), zone.ActiveLine);
             zone.ModifyLine("6");
             Assert.AreEqual(6, graph.ExistEdge(0, 1).Weight);
 
@@ -213,9 +213,9 @@ namespace VisualGraph.Tests
             zone.Refresh();
 
             ClickArea(new Point(150, 300));
-            Assert.IsNull(zone.ActiveL);
+            Assert.IsNull(zone.ActiveLine);
             ClickArea(new Point(215, 115));
-            Assert.AreEqual(5, zone.ActiveL.Weight);
+            Assert.AreEqual(5, zone.ActiveLine.Weight);
         }
 
         [Test]
@@ -266,7 +266,7 @@ namespace VisualGraph.Tests
             Assert.AreEqual(new[] { 3, 9 }, new[] { graph.GetNumEdge(), graph.GetWeightGraph() });
             Assert.AreEqual("9", Find("graphInfoWindow").Controls.Find("Lb_weight", true)[0].Text);
             Click(v[1]);
-            Assert.IsNull(zone.ActiveVv);
+            Assert.IsNull(zone.ActiveVertex);
 
             ClickArea(new Point(500, 350));
             Assert.AreEqual(new[] { 5, 21 }, new[] { graph.GetNumEdge(), graph.GetWeightGraph() });
