@@ -169,7 +169,7 @@ namespace VisualGraph._3._5
         /// <summary>
         /// Null when the graph is empty or no vertex has this key.
         /// </summary>
-        public gVertex toWRef(int wNumer)
+        public gVertex toWRef(int key)
         {
             if (isEmpty()) return null;
 
@@ -177,7 +177,7 @@ namespace VisualGraph._3._5
 
             for (int i = 0; i < vCount; i++)
             {
-                if (wNumer == buf.key) return buf;
+                if (key == buf.key) return buf;
                 buf = buf.next;
             }
 
@@ -185,11 +185,11 @@ namespace VisualGraph._3._5
         }
 
         /// <summary>
-        /// Hit test against a square, not a circle. A vertex matches when both |x - nnx| and |y -
-        /// nny| are at most r / 2 (integer division, so r = 25 allows 12). The first match in list
-        /// order wins.
+        /// Hit test against a square, not a circle. A vertex matches when both |vertex.x - x| and
+        /// |vertex.y - y| are at most r / 2 (integer division, so r = 25 allows 12). The first
+        /// match in list order wins.
         /// </summary>
-        public gVertex getVertexXYbyXYR(int nnx, int nny, int r)
+        public gVertex getVertexXYbyXYR(int x, int y, int r)
         {
             if (isEmpty()) return null;
 
@@ -197,8 +197,8 @@ namespace VisualGraph._3._5
 
             for (int i = 0; i < vCount; i++)
             {
-                if (TempHelper.inRange(buf.x, nnx, nnx + r / 2) || TempHelper.inRange(buf.x, nnx - r / 2, nnx))
-                    if (TempHelper.inRange(buf.y, nny, nny + r / 2) || TempHelper.inRange(buf.y, nny - r / 2, nny))
+                if (TempHelper.inRange(buf.x, x, x + r / 2) || TempHelper.inRange(buf.x, x - r / 2, x))
+                    if (TempHelper.inRange(buf.y, y, y + r / 2) || TempHelper.inRange(buf.y, y - r / 2, y))
                         return buf;
 
                 buf = buf.next;
@@ -291,61 +291,42 @@ namespace VisualGraph._3._5
             if (TempHelper.inRange(R, 1, 244))
             {
                 R++;
-                var c = Color.FromArgb(R, G, B);
-                return c.ToArgb();
+                return Color.FromArgb(R, G, B).ToArgb();
             }
             else
                 if (TempHelper.inRange(G, 1, 244))
                 {
                     G++;
-                    var c = Color.FromArgb(R, G, B);
-
-                    return c.ToArgb();
+                    return Color.FromArgb(R, G, B).ToArgb();
                 }
                 else
                     if (TempHelper.inRange(B, 1, 244))
                     {
                         B++;
 
-                        var c = Color.FromArgb(R, G, B);
-                        return c.ToArgb();
+                        return Color.FromArgb(R, G, B).ToArgb();
                     }
                     else return (-1);
         }
 
         /// <summary>
-        /// Red and blue of vvv are swapped before comparing with standart, so vvv (R=10, G=20,
-        /// B=30) matches standart (R=30, G=20, B=10). The alpha of vvv is dropped and rebuilt as
-        /// 255, so standart must be opaque to match.
+        /// Red and blue of pixel are swapped before comparing with color, so pixel (R=10, G=20,
+        /// B=30) matches color (R=30, G=20, B=10). The alpha of pixel is dropped and rebuilt as
+        /// 255, so color must be opaque to match.
         /// </summary>
-        public static bool compareColor(Color vvv, Color standart)
+        public static bool compareColor(Color pixel, Color color)
         {
-            Color bin;
-
-            int go = standart.ToArgb();
-            int r = vvv.R;
-            int g = vvv.G;
-            int b = vvv.B;
-            
-            bin = Color.FromArgb(b, g, r); //RGB->BGR
-            int t = bin.ToArgb();
-            return (t == go);
+            return Color.FromArgb(pixel.B, pixel.G, pixel.R).ToArgb() == color.ToArgb(); //RGB->BGR
         }
 
         /// <summary>
-        /// Same red and blue swap on packed ARGB ints. The alpha of vv is ignored and st must carry
-        /// alpha 255.
+        /// Same red and blue swap on packed ARGB ints. The alpha of pixel is ignored and color must
+        /// carry alpha 255.
         /// </summary>
-        public static bool compareColor(int vv, int st)
+        public static bool compareColor(int pixel, int color)
         {
-            var b = Color.FromArgb(vv);
-            int r = b.R;
-            int g = b.G;
-            int _b = b.B;
-
-            b = Color.FromArgb(_b, g, r); //RGB->BGR
-            var t = b.ToArgb();
-            return (t == st);
+            Color packed = Color.FromArgb(pixel);
+            return Color.FromArgb(packed.B, packed.G, packed.R).ToArgb() == color; //RGB->BGR
         }
     }
 }
