@@ -12,12 +12,12 @@ namespace VisualGraph._3._5
     /// </summary>
     class InfoWindow : UserControl
     {
-        private List<Label> temps = new List<Label>();
+        private List<Label> extraLabels = new List<Label>();
         private int nLinks;
         /// <summary>
         /// {0} is the one-based target vertex and {1} is the weight.
         /// </summary>
-        private string temp = "-> {0} (Вес: {1})";
+        private string linkFormat = "-> {0} (Вес: {1})";
 
         private int vert;
 
@@ -183,11 +183,11 @@ namespace VisualGraph._3._5
             lb_link2.Visible = false;
             lb_link3.Visible = false;
             lb_link4.Visible = false;
-            for (int i = 0; i < temps.Count; i++)
+            for (int i = 0; i < extraLabels.Count; i++)
             {
-                temps[i].Dispose();
+                extraLabels[i].Dispose();
             }
-            temps.Clear();
+            extraLabels.Clear();
         }
 
         public void setVertex(int x)
@@ -197,7 +197,7 @@ namespace VisualGraph._3._5
             vertex_lbl.Text = vert.ToString();
         }
 
-        public void addLink(int y, int weigth)
+        public void addLink(int y, int weight)
         {
             nLinks++;
             // The counter is increased first, so the fifth link reaches the default branch with
@@ -206,46 +206,44 @@ namespace VisualGraph._3._5
             {
                 case 1: 
                     label2.Visible = true;
-                    setVsbl(lb_link1, y, weigth);
+                    setVsbl(lb_link1, y, weight);
                     break;
-                case 2: setVsbl(lb_link2, y, weigth);
+                case 2: setVsbl(lb_link2, y, weight);
                     break;
-                case 3: setVsbl(lb_link3, y, weigth);
+                case 3: setVsbl(lb_link3, y, weight);
                     break;
-                case 4: setVsbl(lb_link4, y, weigth);
+                case 4: setVsbl(lb_link4, y, weight);
                     break;
-                default: createLbl(y, weigth);
+                default: createLbl(y, weight);
                     break;
             }
         }
 
 
-        private void createLbl(int y, int weigth)
+        private void createLbl(int y, int weight)
         {
-            Label temp0 = new Label();
-            int y1 = y + 1;
-            temp0.Font  = lb_link1.Font;
-            temp0.ForeColor = lb_link1.ForeColor;
-            temp0.AutoSize = true;
+            Label label = new Label();
+            label.Font = lb_link1.Font;
+            label.ForeColor = lb_link1.ForeColor;
+            label.AutoSize = true;
 
             // Each extra label is placed 30 px below the previous one, starting from lb_link4. For
             // example, link 5 is at 95+30=125 and link 6 at 155; AutoScroll brings them into view.
-            temp0.Location = new Point(lb_link1.Location.X, lb_link4.Location.Y + 30*(nLinks-4));
-            temp0.Size = lb_link1.Size;
-            temp0.Visible = true;
+            label.Location = new Point(lb_link1.Location.X, lb_link4.Location.Y + 30*(nLinks-4));
+            label.Size = lb_link1.Size;
+            label.Visible = true;
 
-            temp0.Text = String.Format(temp, y1, weigth);
+            label.Text = String.Format(linkFormat, y + 1, weight);
 
-            this.panel1.Controls.Add(temp0);
+            this.panel1.Controls.Add(label);
             // Tracked so that clear() can dispose it; the fixed labels are only hidden.
-            temps.Add(temp0);
+            extraLabels.Add(label);
         }
 
         private void setVsbl(Label lb_link, int y, int weight)
         {
-            int y1 = y + 1;
             lb_link.Visible = true;
-            lb_link.Text = String.Format(temp, y1, weight);
+            lb_link.Text = String.Format(linkFormat, y + 1, weight);
         }
     }
 }

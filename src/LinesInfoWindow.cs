@@ -14,9 +14,9 @@ namespace VisualGraph._3._5
         /// Count of rows added since clear; only the first two are shown.
         /// </summary>
         private int links;
-        private string temp = "{0} {2} {1}";
-        private string p1 = " --> ";
-        private string p2 = " <-- ";
+        private string linkFormat = "{0} {2} {1}";
+        private string forwardArrow = " --> ";
+        private string backArrow = " <-- ";
 
         /// <summary>
         /// Initialize UI.
@@ -49,17 +49,17 @@ namespace VisualGraph._3._5
             // The count goes up before the limit check, so calls after the second do nothing until
             // clear is called.
             links++;
-            string tmp = " ";
+            string arrow = " ";
             if (links > 2) return;
             if (navigation)
-                tmp = p1;
+                arrow = forwardArrow;
             else
-                tmp = p2;
+                arrow = backArrow;
             if (links == 1)
             {
                 vertex_lbl.Text = weight.ToString();
                 // Vertices are shown 1-based: ids 0 and 2 with "-->" give "1 --> 3".
-                lb_link1.Text = string.Format(temp, x + 1, y + 1, tmp);
+                lb_link1.Text = string.Format(linkFormat, x + 1, y + 1, arrow);
             }
             if (links == 2)
             {
@@ -67,7 +67,7 @@ namespace VisualGraph._3._5
                 lb_link2.Visible = true;          
                 vertex_lbl2.Visible = true;
                 label3.Visible = true;
-                lb_link2.Text = string.Format(temp, x + 1, y + 1, tmp);
+                lb_link2.Text = string.Format(linkFormat, x + 1, y + 1, arrow);
             }
         }
     }
