@@ -5,7 +5,7 @@ using System.Threading;
 
 namespace VisualGraph._3._5 {
     internal partial class OpinionMenu : UserControl {
-        private HelperToCallOpm hlp;
+        private HelperToCallOpm setSize;
         private int activeBtnTop;
         private int activeBtnDwn;
         private bool slided;
@@ -13,13 +13,13 @@ namespace VisualGraph._3._5 {
         public bool created;
         public bool deleted;
         public int param;
-        private string textsss;
+        private string text;
         private int levelDown = 1;
 
         public OpinionMenu()
         {
             InitializeComponent();
-            hlp = new HelperToCallOpm(setNewPoint);
+            setSize = new HelperToCallOpm(setNewSize);
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace VisualGraph._3._5 {
         /// only while that handler is wired.
         /// </summary>
         public string Text1 {
-            get { return textsss; }
+            get { return text; }
             set { sample_txb.Text = value; }
         }
 
@@ -78,13 +78,13 @@ namespace VisualGraph._3._5 {
             }
         }
 
-        private void setButton(Button _btn, Image img, EventHandler method) {
-            _btn.Visible = true;
-            _btn.BackgroundImage = img;
+        private void setButton(Button button, Image img, EventHandler method) {
+            button.Visible = true;
+            button.BackgroundImage = img;
             if (method != null)
             {
-                _btn.Click += method;
-                _btn.Tag = method;
+                button.Click += method;
+                button.Tag = method;
             }
         }
 
@@ -103,7 +103,7 @@ namespace VisualGraph._3._5 {
             {
                 for (newHeight = 40; newHeight <= 70; newHeight++)
                 {
-                    this.Invoke(hlp, new Size(Size.Width,newHeight));
+                    this.Invoke(setSize, new Size(Size.Width,newHeight));
                     Thread.Sleep(5);
                 }
                 slided = true;
@@ -113,7 +113,7 @@ namespace VisualGraph._3._5 {
                 for (newHeight = 40; newHeight <= 100; newHeight+=2)
                 {
                     this.Invoke(
-                      hlp,
+                      setSize,
                       new Size(Size.Width,newHeight)
                    );
                     Thread.Sleep(5);
@@ -122,9 +122,9 @@ namespace VisualGraph._3._5 {
             }
         }
 
-        private void setNewPoint(Size newP)
+        private void setNewSize(Size size)
         {
-            this.Size = newP;
+            this.Size = size;
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace VisualGraph._3._5 {
 
         private void sample_txb_TextChanged(object sender, EventArgs e)
         {
-            textsss = sample_txb.Text;
+            text = sample_txb.Text;
         }
     }
 }

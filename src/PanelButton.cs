@@ -14,8 +14,8 @@ namespace VisualGraph._3._5
         private Point myNewPosition;
         private Point myTempPosition;
         private Point tmp;
-        private HelperToCall helpFnc;
-        private HelperToCallLL helpFnc2;
+        private HelperToCall changeLabel;
+        private HelperToCallLL changeLocation;
 
         public Label myLabel;
 
@@ -48,8 +48,8 @@ namespace VisualGraph._3._5
         #endregion
         public PanelButton()
         {
-            helpFnc = ChangeLable;
-            helpFnc2 = ChangeLocation;
+            changeLabel = ChangeLabel;
+            changeLocation = ChangeLocation;
             
         }
         
@@ -63,7 +63,7 @@ namespace VisualGraph._3._5
                 if(startUp == null)
                 {
                     Thread.Sleep(100);
-                    Invoke(helpFnc2, myStandartPosition);
+                    Invoke(changeLocation, myStandartPosition);
                 }
             }
         }
@@ -108,7 +108,7 @@ namespace VisualGraph._3._5
         private void ResizeUp()
         {
             //от hot-point минус ResizeSize по Y (вверх)
-            Invoke(helpFnc, ShowLabel);
+            Invoke(changeLabel, ShowLabel);
 
 
             myTempPosition = myStandartPosition;
@@ -117,14 +117,14 @@ namespace VisualGraph._3._5
             for (int i = myStandartPosition.Y; i >= myTempPosition.Y - ResizeSize; --i)
             {
                 tmp = new Point(myStandartPosition.X, i);
-                Invoke(helpFnc2, tmp);
+                Invoke(changeLocation, tmp);
                 // Remembers the reached point so ResizeDown starts from where this slide stopped.
                 myNewPosition = tmp;
                 Thread.Sleep(5);
 
             }
         }
-        private void ChangeLable(bool state)
+        private void ChangeLabel(bool state)
         {
             // The label is only toggled when the last slide-up asked for it and a label is
             // attached.
@@ -140,11 +140,11 @@ namespace VisualGraph._3._5
         private void ResizeDown()
         {
             //от достигнутой позиции обратно к hot-point по Y (вниз)
-            Invoke(helpFnc, false);
+            Invoke(changeLabel, false);
             // Slides back one pixel at a time from the last reached Y down to the rest Y.
             for (int i = myNewPosition.Y; i <= myStandartPosition.Y; ++i)
             {
-                Invoke(helpFnc2, new Point(myStandartPosition.X, i));
+                Invoke(changeLocation, new Point(myStandartPosition.X, i));
                 Thread.Sleep(5);
             }
         }

@@ -186,16 +186,16 @@ namespace VisualGraph._3._5
         /// Type codes: 0 create, 1 modify, 2 delete line, 3 delete vertex; any other value shows
         /// the button with no handler.
         /// </summary>
-        private void setButton(Button _btn, Image img, int type)
+        private void setButton(Button button, Image img, int type)
         {
-            _btn.Visible = true;
-            _btn.BackgroundImage = img;
+            button.Visible = true;
+            button.BackgroundImage = img;
             switch (type)
             {
-                case 0: _btn.Click += new EventHandler(this.eventCreate); break;
-                case 1: _btn.Click += new EventHandler(this.eventModify); break;
-                case 2: _btn.Click += new EventHandler(this.eventDeleteLine); break;
-                case 3: _btn.Click += new EventHandler(this.eventDeleteVertex); break;
+                case 0: button.Click += new EventHandler(this.eventCreate); break;
+                case 1: button.Click += new EventHandler(this.eventModify); break;
+                case 2: button.Click += new EventHandler(this.eventDeleteLine); break;
+                case 3: button.Click += new EventHandler(this.eventDeleteVertex); break;
                 default: break;
             }
         }
